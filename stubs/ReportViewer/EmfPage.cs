@@ -9,18 +9,6 @@ namespace Microsoft.Reporting.WinForms
 {
     internal class EmfPage
     {
-        internal struct Size
-        {
-            public Size(double widthInches, double heightInches)
-            {
-                Width = widthInches;
-                Height = heightInches;
-            }
-
-            public double Width;
-            public double Height;
-        }
-
         private const int UnitsPerInch = 600;
         private const int EMR_HEADER = 1, EMR_EOF = 14, EMR_MOVETOEX = 27, EMR_SELECTOBJECT = 37, EMR_LINETO = 54,
             EMR_BEGINPATH = 59, EMR_ENDPATH = 60, EMR_CLOSEFIGURE = 61, EMR_FILLPATH = 62;
@@ -31,10 +19,10 @@ namespace Microsoft.Reporting.WinForms
         private readonly int width, height;
         private int count;
 
-        public EmfPage(Size page)
+        public EmfPage(double widthInches, double heightInches)
         {
-            width = (int)Math.Round(page.Width * UnitsPerInch);
-            height = (int)Math.Round(page.Height * UnitsPerInch);
+            width = (int)Math.Round(widthInches * UnitsPerInch);
+            height = (int)Math.Round(heightInches * UnitsPerInch);
             writer = new BinaryWriter(records);
             Record(EMR_SELECTOBJECT, 12);
             writer.Write(BLACK_BRUSH);

@@ -82,7 +82,8 @@ namespace Microsoft.Reporting.WinForms
             }
 
             XElement info = XElement.Parse(deviceInfo);
-            EmfPage.Size page = new EmfPage.Size(Inches(Elements(info, "PageWidth").First().Value), Inches(Elements(info, "PageHeight").First().Value));
+            double pageWidth = Inches(Elements(info, "PageWidth").First().Value);
+            double pageHeight = Inches(Elements(info, "PageHeight").First().Value);
             double marginLeft = Inches(Elements(info, "MarginLeft").First().Value);
             double marginTop = Inches(Elements(info, "MarginTop").First().Value);
             string reportName = Path.GetFileNameWithoutExtension(ReportPath.Replace('\\', '/'));
@@ -91,7 +92,7 @@ namespace Microsoft.Reporting.WinForms
             int pageNumber = 0;
             foreach (DataRow row in rows)
             {
-                EmfPage emf = new EmfPage(page);
+                EmfPage emf = new EmfPage(pageWidth, pageHeight);
                 foreach (XElement box in Elements(report, "Textbox"))
                 {
                     string text = string.Concat(Elements(box, "Value").Select(v => Evaluate(v.Value, row, fields)));
