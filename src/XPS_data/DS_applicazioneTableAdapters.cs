@@ -97,13 +97,20 @@ namespace XPS_data.DS_applicazioneTableAdapters
 
         public int updateStato(string CodStato, string Utente, DateTime DataOra, string IdxObj)
         {
-            return exec("UPDATE IstObj SET CodStato = @CodStato, Utente = @Utente, DataOra = @DataOra WHERE IdxObj = @IdxObj", CommandType.Text,
-                new MySqlParameter("@CodStato", CodStato), new MySqlParameter("@Utente", Utente), new MySqlParameter("@DataOra", DataOra), new MySqlParameter("@IdxObj", IdxObj));
+            return aggiornaStato("IdxObj = @IdxObj", CodStato, Utente, DataOra, IdxObj);
         }
 
         public int updateStatoTree(string CodStato, string Utente, DateTime DataOra, string IdxObj)
         {
-            return exec("UPDATE IstObj SET CodStato = @CodStato, Utente = @Utente, DataOra = @DataOra WHERE IdxObj LIKE @IdxObj", CommandType.Text,
+            return aggiornaStato("IdxObj LIKE @IdxObj", CodStato, Utente, DataOra, IdxObj);
+        }
+
+        /// <summary>
+        /// imposta stato, utente e ora degli oggetti che soddisfano la condizione su @IdxObj
+        /// </summary>
+        private int aggiornaStato(string condizione, string CodStato, string Utente, DateTime DataOra, string IdxObj)
+        {
+            return exec("UPDATE IstObj SET CodStato = @CodStato, Utente = @Utente, DataOra = @DataOra WHERE " + condizione, CommandType.Text,
                 new MySqlParameter("@CodStato", CodStato), new MySqlParameter("@Utente", Utente), new MySqlParameter("@DataOra", DataOra), new MySqlParameter("@IdxObj", IdxObj));
         }
     }
