@@ -28,8 +28,8 @@ namespace XPS_data
 
         private void PrintPage(object sender, PrintPageEventArgs ev)
         {
-            Metafile pageImage = new Metafile(m_streams[m_currentPageIndex]);
-            ev.Graphics.DrawImage(pageImage, ev.PageBounds);
+            using (Metafile pageImage = new Metafile(m_streams[m_currentPageIndex]))
+                ev.Graphics.DrawImage(pageImage, ev.PageBounds);
             m_currentPageIndex++;
             ev.HasMorePages = (m_currentPageIndex < m_streams.Count);
         }
@@ -143,12 +143,17 @@ namespace XPS_data
             parReport[0] = new ReportParameter("IdxObj", parametro);
             reportToPrint.SetParameters(parReport);
 
-            Export(reportToPrint, deviceInfo.xmlParam);
+            try
+            {
+                Export(reportToPrint, deviceInfo.xmlParam);
 
-            m_currentPageIndex = 0;
-            Print(printerName);
-
-            Dispose();
+                m_currentPageIndex = 0;
+                Print(printerName);
+            }
+            finally
+            {
+                Dispose();
+            }
         }
 
         protected reportPrinter() { }
