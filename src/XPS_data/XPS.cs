@@ -53,7 +53,7 @@ namespace XPS_data
             try
             {
                 // Legge indirizzo report da configurazione
-                string tmpString = ML.confReadString("urlReporting");
+                string formatoUrl = ML.confReadString("urlReporting");
 
                 string OutputOpz;
                 if (outputRich == "PDF")
@@ -74,11 +74,9 @@ namespace XPS_data
                 {
                     templateRep = ML.confReadString("reportName_mod");
                 }
-                string tmpPath = string.Format(tmpString, 
+                rVal = string.Format(formatoUrl, 
                     ML.confReadString("reportingServerAddress"), 
                     ML.confReadString("reportDir"), templateRep, Cod, OutputOpz);
-
-                rVal = tmpPath;
             }
             catch 
             {

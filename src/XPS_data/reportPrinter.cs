@@ -52,7 +52,7 @@ namespace XPS_data
             }
             printDoc.PrintPage += new PrintPageEventHandler(PrintPage);
             printDoc.Print();
-            SteamWare.logger.lg.scriviLog(string.Format("Fine print"), SteamWare.tipoLog.Debug);
+            SteamWare.logger.lg.scriviLog("Fine print", SteamWare.tipoLog.Debug);
 
         }
 
